@@ -1,0 +1,9 @@
+namespace Perseus
+{
+    public class EntityBag<T>
+    {
+        public T Root { get; set; }
+
+        public void UnwrapInto(DbContext context) => context.Update(Root);
+    }
+}
